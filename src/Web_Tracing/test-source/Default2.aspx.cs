@@ -1,0 +1,23 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Diagnostics;
+
+namespace WebTracing
+{
+    public partial class Deafult2 : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            TraceSource ObjtraceSource = new TraceSource("myTraceSource");
+            ObjtraceSource.TraceInformation("this is my first trace source");
+            ObjtraceSource.TraceInformation("this is my second trace source");
+            ObjtraceSource.Flush();
+            ObjtraceSource.Close();
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Diagnostics;
+
+namespace WebTracing
+{
+    public partial class deafult3 : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            TraceSource ObjtraceSource = new TraceSource("myTraceSource");
+            ObjtraceSource.TraceEvent(TraceEventType.Critical, 0, "This is a critical message");
+            ObjtraceSource.TraceEvent(TraceEventType.Warning, 0, "This is a simple warning message");
+            ObjtraceSource.TraceEvent(TraceEventType.Error, 0, "This is a error message");
+            ObjtraceSource.TraceEvent(TraceEventType.Information, 0, "Simple information message");
+            ObjtraceSource.TraceEvent(TraceEventType.Verbose, 0, "Detail Verbose message");
+            ObjtraceSource.Close();
+        }
+    }
+}

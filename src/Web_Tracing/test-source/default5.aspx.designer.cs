@@ -1,0 +1,7 @@
+namespace WebTracing
+{
+    public partial class default5
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}
