@@ -13,11 +13,11 @@ namespace WebTracing
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            TraceSource ObjtraceSource = new TraceSource("myTraceSource");
-            ObjtraceSource.TraceInformation("this is my first trace source");
-            ObjtraceSource.TraceInformation("this is my second trace source");
-            ObjtraceSource.Flush();
-            ObjtraceSource.Close();
+            TraceSource traceSource = new TraceSource("myTraceSource");
+            traceSource.TraceInformation("this is my first trace source");
+            traceSource.TraceInformation("this is my second trace source");
+            traceSource.Flush();
+            traceSource.Close();
         }
     }
 }

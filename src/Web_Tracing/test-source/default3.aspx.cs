@@ -13,13 +13,13 @@ namespace WebTracing
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            TraceSource ObjtraceSource = new TraceSource("myTraceSource");
-            ObjtraceSource.TraceEvent(TraceEventType.Critical, 0, "This is a critical message");
-            ObjtraceSource.TraceEvent(TraceEventType.Warning, 0, "This is a simple warning message");
-            ObjtraceSource.TraceEvent(TraceEventType.Error, 0, "This is a error message");
-            ObjtraceSource.TraceEvent(TraceEventType.Information, 0, "Simple information message");
-            ObjtraceSource.TraceEvent(TraceEventType.Verbose, 0, "Detail Verbose message");
-            ObjtraceSource.Close();
+            TraceSource traceSource = new TraceSource("myTraceSource");
+            traceSource.TraceEvent(TraceEventType.Critical, 0, "This is a critical message");
+            traceSource.TraceEvent(TraceEventType.Warning, 0, "This is a simple warning message");
+            traceSource.TraceEvent(TraceEventType.Error, 0, "This is a error message");
+            traceSource.TraceEvent(TraceEventType.Information, 0, "Simple information message");
+            traceSource.TraceEvent(TraceEventType.Verbose, 0, "Detail Verbose message");
+            traceSource.Close();
         }
     }
 }
